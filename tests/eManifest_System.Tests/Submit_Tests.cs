@@ -159,6 +159,28 @@ namespace eManifest_System.Tests
         }
 
         [Fact]
+        public void ETA_Change_Sent_On_Save_Is_Accepted_After_Download()
+        {
+            UI.Test(() =>
+            {
+                Company_And_License();
+                SQL_Data.Execute(DB, Journey, "J26-0101", "ACCEPTED");
+                var Main = UI.Open_Main();
+                var Screen = UI.Click(Main, "barButtonItem12");
+                UI.Find<ComboBox>(Screen, "Key").Text = "J26-0101";
+                UI.Find<Button>(Screen, "Load").PerformClick();
+                UI.Find<TextBox>(Screen, "ETA").Text = "2026-12-24";
+                UI.Find<Button>(Screen, "Save").PerformClick();
+                UI.Pump();
+                Assert.Equal("SENT", Value("SELECT Status FROM UC_JourneyChange WHERE Journey_No = 'J26-0101' AND Change_Type = 'ETA'"));
+
+                UI.Click(Main, "uResponse_Menu");
+                Assert.Equal("ACCEPTED", Value("SELECT Status FROM UC_JourneyChange WHERE Journey_No = 'J26-0101'"));
+                Assert.Equal("", Field("UC_Journey", "Msg_ID", "Journey_No", "J26-0101"));
+            });
+        }
+
+        [Fact]
         public void Sign_In_Stores_OnlineID_Only_When_uCustoms_Verifies()
         {
             UI.Test(() =>
