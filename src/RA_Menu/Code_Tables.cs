@@ -1,6 +1,5 @@
-using System;
 using System.Windows.Forms;
-using SolvoRio.Library.DBLayer;
+using SolvoRio.RA_Resources;
 
 namespace SolvoRio.RA_Menu
 {
@@ -8,27 +7,27 @@ namespace SolvoRio.RA_Menu
     {
         public static void Country(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Country", "ISO_Country");
         }
 
         public static void Currency(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Currency", "ISO_Currency");
         }
 
         public static void Package_Type(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Package Unit ", "ISO_PackageType");
         }
 
         public static void UOM_Unit(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Measurement Unit", "ISO_UOM");
         }
 
         public static void Port_Code(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Port Code", "ISO_Port");
         }
     }
 
@@ -36,22 +35,22 @@ namespace SolvoRio.RA_Menu
     {
         public static void Local_Trader(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Local Trader", "TP_LocalTrader");
         }
 
         public static void Oversea_Trader(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Oversea Trader", "TP_OverseaTrader");
         }
 
         public static void Shipping_Agent(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Shipping Agents", "TP_ShippingAgent");
         }
 
         public static void Agent_Forwarder(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Agent Fwrd", "TP_AgentForwarder");
         }
     }
 }
@@ -64,17 +63,17 @@ namespace SolvoRio.RA_Menu
         {
             public static void CT_KindType(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Kind Type", "UC_CTKindType");
             }
 
             public static void CT_GoodsType(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Goods Type", "UC_CTGoodsType");
             }
 
             public static void CT_LoadType(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Load Type", "UC_CTLoadType");
             }
         }
 
@@ -82,17 +81,17 @@ namespace SolvoRio.RA_Menu
         {
             public static void Purpose_Call(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Purpose Call", "UC_PurposeCall");
             }
 
             public static void Cancel_Reason(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Cancel Reason", "UC_CancelReason");
             }
 
             public static void Cargo_Class(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Cargo Class", "UC_CargoClass");
             }
         }
 
@@ -100,12 +99,12 @@ namespace SolvoRio.RA_Menu
         {
             public static void Brand_Type(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Brand Type", "UC_BrandType");
             }
 
             public static void Model_Type(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Model Type", "UC_ModelType");
             }
         }
     }
@@ -119,17 +118,17 @@ namespace SolvoRio.RA_Menu
         {
             public static void Car_Type(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Vehicle Type", "UC_CarType");
             }
 
             public static void Multi_Mode(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Multi Mode", "UC_MultiMode");
             }
 
             public static void Stake_Holder(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Stakeholder Type", "UC_StakeHolder");
             }
         }
 
@@ -137,7 +136,7 @@ namespace SolvoRio.RA_Menu
         {
             public static void Vessel_Type(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Vessel Type", "UC_VesselType");
             }
         }
     }
@@ -151,7 +150,7 @@ namespace SolvoRio.RA_Menu
         {
             public static void Vessel_Type(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "SMK Vessel Type", "SMK_VesselType");
             }
         }
     }
@@ -165,12 +164,12 @@ namespace SolvoRio.RA_Menu
         {
             public static void STA_Code(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "STA Code", "UC_STACode");
             }
 
             public static void StorageLocation(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Storage Location", "UC_StorageLocation");
             }
         }
     }
@@ -182,7 +181,7 @@ namespace SolvoRio.General_Form
     {
         public static void UNDG_No(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "UNDG No", "GEN_UNDG");
         }
     }
 
@@ -190,9 +189,10 @@ namespace SolvoRio.General_Form
     {
         public static void IMO_Class(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "IMO Class", "GEN_IMOClass");
         }
-    }}
+    }
+}
 
 namespace SolvoRio.RA_Menu
 {
@@ -202,12 +202,12 @@ namespace SolvoRio.RA_Menu
         {
             public static void Sub_Heading(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "HS Code - Heading", "HS_SubHeading");
             }
 
             public static void PDK2017_RecListing(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "HS Code - Record Listing", "HS_PDK2017");
             }
         }
     }
@@ -221,7 +221,7 @@ namespace SolvoRio.RA_Menu
         {
             public static void Custom_Station(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Customs Station", "SMK_CustomStation");
             }
         }
     }
@@ -235,7 +235,7 @@ namespace SolvoRio.RA_Menu
         {
             public static void PortOpr_ID(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "PortOpr ID", "CELC_PortOpr");
             }
         }
     }
@@ -249,22 +249,22 @@ namespace SolvoRio.RA_Menu
         {
             public static void Pilotage_Tugboat(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Pilotage/Tugboat", "PORT_Pilotage");
             }
 
             public static void Entry_Point(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Port - Entry Point", "PORT_EntryPoint");
             }
 
             public static void Port_Terminal(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Terminal Yard", "PORT_Terminal");
             }
 
             public static void Port_Station(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Port  - C/Station", "PORT_Station");
             }
         }
     }
@@ -276,7 +276,7 @@ namespace SolvoRio.RA_Menu.uCustoms
     {
         public static void uVesselID(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Vessel Profile", "UC_Vessel");
         }
     }
 }
@@ -287,7 +287,7 @@ namespace SolvoRio.RA_Menu.Vessel_Class
     {
         public static void Vessel_ID(Form MainForm)
         {
-            throw new NotImplementedException();
+            Table_Screen.Open(MainForm, "Vessle ID", "SMK_Vessel");
         }
     }
 }
@@ -300,12 +300,12 @@ namespace SolvoRio.RA_Menu
         {
             public static void Vsl_ID(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Vessel Info", "SMK_Vessel");
             }
 
             public static void Vessel_JV(Form MainForm)
             {
-                throw new NotImplementedException();
+                Table_Screen.Open(MainForm, "Conference/Consortium", "SMK_VesselJV");
             }
         }
     }

@@ -1,5 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Resources;
 
 namespace SolvoRio.RA_Resources
 {
@@ -19,7 +22,33 @@ namespace SolvoRio.RA_Resources
             Width = 900;
             Height = 450;
             Controls.Add(Grid);
+            // sized to the cells once they are there, a long reason included
+            Grid.DataBindingComplete += (s, e) => Grid.AutoResizeColumns();
             Grid.DataSource = Data;
+        }
+
+        /// <summary>
+        /// Opens the result of the query over the local tables as an MDI child titled with the menu caption.
+        /// </summary>
+        public static Status_Screen Open(Form MainForm, string Title, string SQLCmd, params object[] Values)
+        {
+            Status_Screen Screen = new Status_Screen(Query(SQLCmd, Values));
+            Win_Form.Show_Child(MainForm, Screen, Title);
+            return Screen;
+        }
+
+        /// <summary>
+        /// The rows of a query over the local tables. Unlike SQL_Data.Query it takes no key from the
+        /// tables, so a join may repeat a key or leave it empty.
+        /// </summary>
+        public static DataTable Query(string SQLCmd, params object[] Values)
+        {
+            DataTable Data = new DataTable();
+            using (SqliteConnection cn = SQL_Data.Open(RA_LicensInfo.Profile_DBServer))
+            using (SqliteCommand cmd = SQL_Data.Command(cn, SQLCmd, Values))
+            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
+                da.Fill(Data);
+            return Data;
         }
     }
 }
