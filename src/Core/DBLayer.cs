@@ -43,16 +43,18 @@ namespace SolvoRio.Library.DBLayer
                 return cmd.ExecuteNonQuery();
         }
 
+        /// <summary>
+        /// The rows of a query. No key is taken from the tables, so a join may repeat a key or
+        /// leave it empty.
+        /// </summary>
         public static DataTable Query(string DB_Name, string SQLCmd, params object[] Values)
         {
+            DataTable dt = new DataTable();
             using (SqliteConnection cn = Open(DB_Name))
             using (SqliteCommand cmd = Command(cn, SQLCmd, Values))
-            using (SqliteDataReader dr = cmd.ExecuteReader())
-            {
-                DataTable dt = new DataTable();
-                dt.Load(dr);
-                return dt;
-            }
+            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
+                da.Fill(dt);
+            return dt;
         }
 
         public static object Scalar(string DB_Name, string SQLCmd, params object[] Values)

@@ -1,5 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.Library_Resources;
 using SolvoRio.RA_Resources;
 
 namespace SolvoRio.RA_Menu.uCustoms
@@ -72,9 +74,9 @@ namespace SolvoRio.RA_Menu
                 const string SQLCmd = "SELECT BL_No, Journey_No, Shipper, Consignee, Port_Load, Port_Discharge, Status, Reg_No FROM UC_Manifest WHERE Journey_No = @p0 ORDER BY BL_No";
                 Status_Screen Screen = Status_Screen.Open(MainForm, "By Each MFT", SQLCmd, "");
                 ComboBox Journey_No = new ComboBox { Name = "Journey_No", Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
-                foreach (DataRow r in Status_Screen.Query("SELECT Journey_No FROM UC_Journey ORDER BY Journey_No").Rows)
+                foreach (DataRow r in SQL_Data.Query(RA_LicensInfo.Profile_DBServer, "SELECT Journey_No FROM UC_Journey ORDER BY Journey_No").Rows)
                     Journey_No.Items.Add(r[0]);
-                Journey_No.SelectedIndexChanged += (s, e) => Screen.Grid.DataSource = Status_Screen.Query(SQLCmd, Journey_No.SelectedItem);
+                Journey_No.SelectedIndexChanged += (s, e) => Screen.Grid.DataSource = SQL_Data.Query(RA_LicensInfo.Profile_DBServer, SQLCmd, Journey_No.SelectedItem);
                 Screen.Controls.Add(Journey_No);
             }
 

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using SolvoRio.Library.DBLayer;
 using SolvoRio.Library_Resources;
 
@@ -32,23 +31,9 @@ namespace SolvoRio.RA_Resources
         /// </summary>
         public static Status_Screen Open(Form MainForm, string Title, string SQLCmd, params object[] Values)
         {
-            Status_Screen Screen = new Status_Screen(Query(SQLCmd, Values));
+            Status_Screen Screen = new Status_Screen(SQL_Data.Query(RA_LicensInfo.Profile_DBServer, SQLCmd, Values));
             Win_Form.Show_Child(MainForm, Screen, Title);
             return Screen;
-        }
-
-        /// <summary>
-        /// The rows of a query over the local tables. Unlike SQL_Data.Query it takes no key from the
-        /// tables, so a join may repeat a key or leave it empty.
-        /// </summary>
-        public static DataTable Query(string SQLCmd, params object[] Values)
-        {
-            DataTable Data = new DataTable();
-            using (SqliteConnection cn = SQL_Data.Open(RA_LicensInfo.Profile_DBServer))
-            using (SqliteCommand cmd = SQL_Data.Command(cn, SQLCmd, Values))
-            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
-                da.Fill(Data);
-            return Data;
         }
     }
 }

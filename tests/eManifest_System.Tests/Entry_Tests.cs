@@ -18,8 +18,7 @@ namespace eManifest_System.Tests
         /// <summary>Company and licence rows (the gated groups open), one accepted journey J1, and the main window.</summary>
         static SA_MainMenu Open_Main()
         {
-            SQL_Data.Execute(DB, "INSERT INTO SA_Profile (Name, OnlineID) VALUES ('Blue Line', 'BLUE01')");
-            SQL_Data.Execute(DB, "INSERT INTO SA_License (System_ID, Serial_No, Name) VALUES ('EMS_SA', 'SN-42', 'Blue Line')");
+            UI.Company_And_License();
             SQL_Data.Execute(DB, "INSERT INTO UC_Journey (Journey_No, Vessel_ID, ETA, ETD, SCN_No, Status) VALUES ('J1', 'V1', '2024-05-01', '2024-05-03', 'SCN1', 'ACCEPTED')");
             return UI.Open_Main();
         }

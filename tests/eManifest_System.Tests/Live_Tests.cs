@@ -80,7 +80,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 Dispose();
                 var Main = UI.Open_Main();
                 UI.Click(Main, "barButtonItem4");

@@ -15,19 +15,12 @@ namespace eManifest_System.Tests
         static readonly string[] Gated_Groups = { "ribbonPageGroup_SCNSubmit", "ribbonPageGroup_MFTSubmit", "ribbonPageGroup_MFTCancel",
             "ribbonPageGroup_JourneyExtra", "ribbonPageGroup_FOCSOC", "ribbonPageGroup_SLA" };
 
-        static void Setup_Company_And_License()
-        {
-            string DB = RA_LicensInfo.Profile_DBServer;
-            SQL_Data.Execute(DB, "INSERT INTO SA_Profile (Name, ROC_No, OnlineID, Address) VALUES (@p0, @p1, @p2, @p3)", "Blue Line", "123-A", "BLUE01", "Port Road");
-            SQL_Data.Execute(DB, "INSERT INTO SA_License (System_ID, Serial_No, Name) VALUES (@p0, @p1, @p2)", "EMS_SA", "SN-42", "Blue Line Sdn Bhd");
-        }
-
         [Fact]
         public void Load_With_Company_And_License_Opens_Gated_Groups_Live()
         {
             UI.Test(() =>
             {
-                Setup_Company_And_License();
+                UI.Company_And_License();
                 var Main = UI.Open_Main();
 
                 Assert.Empty(UI.Messages);
@@ -73,7 +66,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Setup_Company_And_License();
+                UI.Company_And_License();
                 var Main = UI.Open_Main();
 
                 Assert.Equal("Demo", UI.Field<BarStaticItem>(Main, "barStaticItem_Live").Caption);
@@ -86,7 +79,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Setup_Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(RA_LicensInfo.Profile_DBServer, "UPDATE DBSync_Version SET Version = '0.9.0.0'");
                 UI.Open_Main();
 
@@ -100,7 +93,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Setup_Company_And_License();
+                UI.Company_And_License();
                 var Main = UI.Open_Main();
 
                 UI.Answer(DialogResult.No);
@@ -118,7 +111,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Setup_Company_And_License();
+                UI.Company_And_License();
                 var Main = UI.Open_Main();
                 UI.Field<SkinRibbonGalleryBarItem>(Main, "skinRibbonGalleryBarItem1").PerformGalleryItemClick("The Bezier");
                 Main.Close();

@@ -17,8 +17,7 @@ namespace eManifest_System.Tests
         static SA_MainMenu Open_Main_With_Records()
         {
             string DB = RA_LicensInfo.Profile_DBServer;
-            SQL_Data.Execute(DB, "INSERT INTO SA_Profile (Name, ROC_No, OnlineID, Address) VALUES (@p0, @p1, @p2, @p3)", "Blue Line", "123-A", "BLUE01", "Port Road");
-            SQL_Data.Execute(DB, "INSERT INTO SA_License (System_ID, Serial_No, Name) VALUES (@p0, @p1, @p2)", "EMS_SA", "SN-42", "Blue Line Sdn Bhd");
+            UI.Company_And_License();
             SQL_Data.Execute(DB, "INSERT INTO UC_Journey (Journey_No, Status, SCN_No, Resp_Msg) VALUES (@p0, NULL, NULL, NULL), (@p1, @p2, NULL, NULL),"
                 + " (@p3, @p4, @p5, NULL), (@p6, @p7, NULL, @p8)", "J1", "J2", "SENT", "J3", "ACCEPTED", "SCN-3", "J4", "REJECTED", "Vessel not registered");
             SQL_Data.Execute(DB, "INSERT INTO UC_JourneyChange (Msg_ID, Journey_No, Change_Type, Status) VALUES (@p0, @p1, @p2, @p3), (@p4, @p1, @p5, @p6)",

@@ -42,13 +42,6 @@ namespace eManifest_System.Tests
         protected static string DB => RA_LicensInfo.Profile_DBServer;
 
         protected static object Value(string SQLCmd, params object[] Values) => SQL_Data.Scalar(DB, SQLCmd, Values);
-
-        /// <summary>Company and licence rows, so the licence-gated groups are open.</summary>
-        protected static void Company_And_License()
-        {
-            SQL_Data.Execute(DB, "INSERT INTO SA_Profile (Name, ROC_No, OnlineID, Address) VALUES ('Blue Line', '123-A', 'BLUE01', 'Port Road')");
-            SQL_Data.Execute(DB, "INSERT INTO SA_License (System_ID, Serial_No, Name) VALUES ('EMS_SA', 'SN-42', 'Blue Line Sdn Bhd')");
-        }
     }
 
     public class Submit_Tests : Stand_In
@@ -73,7 +66,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(DB, Journey, "J1", null);
                 SQL_Data.Execute(DB, Journey, "J2", null);
                 SQL_Data.Execute(DB, Journey, "J3", "ACCEPTED");
@@ -98,7 +91,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(DB, Manifest, "BL1", "J26-0101", "Tan Exports");
                 SQL_Data.Execute(DB, Manifest, "BL2", "J-NONE", "Tan Exports");
                 SQL_Data.Execute(DB, Manifest, "BL3", "J26-0101", "");
@@ -120,7 +113,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(DB, Manifest, "BL1", "J26-0101", "Tan Exports");
                 SQL_Data.Execute(DB, Manifest, "BL2", "J26-0101", "Lim Trading");
                 SQL_Data.Execute(DB, Manifest, "BL3", "J26-0102", "Tan Exports");
@@ -141,7 +134,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(DB, "INSERT INTO UC_MFTCancel (Cancel_No, BL_No, Cancel_Reason) VALUES ('C1', 'BL9', 'SC')");
                 SQL_Data.Execute(DB, "INSERT INTO UC_SOrder (SO_No, Journey_No, Shipper, Consignee, Port_Discharge, Cargo_Desc) VALUES ('SO1', 'J26-0101', 'Tan', 'Lim', 'SGSIN', 'Tiles')");
                 SQL_Data.Execute(DB, "INSERT INTO UC_Vessel (Vessel_ID, Vessel_Name, Call_Sign) VALUES ('V1', 'SEA MIST', '9MSM1')");
@@ -163,7 +156,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 SQL_Data.Execute(DB, Journey, "J26-0101", "ACCEPTED");
                 var Main = UI.Open_Main();
                 var Screen = UI.Click(Main, "barButtonItem12");
@@ -185,7 +178,7 @@ namespace eManifest_System.Tests
         {
             UI.Test(() =>
             {
-                Company_And_License();
+                UI.Company_And_License();
                 var Main = UI.Open_Main();
                 var Screen = UI.Click(Main, "UserSignIn_MenuItem");
                 UI.Find<TextBox>(Screen, "User_ID").Text = "blueline";

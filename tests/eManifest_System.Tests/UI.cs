@@ -92,6 +92,14 @@ namespace eManifest_System.Tests
             }
         }
 
+        /// <summary>Company and licence rows, so the load opens the licence-gated groups.</summary>
+        public static void Company_And_License()
+        {
+            string DB = RA_LicensInfo.Profile_DBServer;
+            SolvoRio.Library.DBLayer.SQL_Data.Execute(DB, "INSERT INTO SA_Profile (Name, ROC_No, OnlineID, Address) VALUES ('Blue Line', '123-A', 'BLUE01', 'Port Road')");
+            SolvoRio.Library.DBLayer.SQL_Data.Execute(DB, "INSERT INTO SA_License (System_ID, Serial_No, Name) VALUES ('EMS_SA', 'SN-42', 'Blue Line Sdn Bhd')");
+        }
+
         /// <summary>Opens the main window and lets its Load run.</summary>
         public static SA_MainMenu Open_Main()
         {
