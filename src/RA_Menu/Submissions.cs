@@ -104,33 +104,24 @@ namespace SolvoRio.RA_Menu
             /// </summary>
             public static void uCustoms_Verify_Account(Form MainForm, DBLayer_Value _Profile)
             {
-                Form Screen = new Form { Width = 380, Height = 170 };
-                TextBox User_ID = new TextBox { Name = "User_ID", Left = 140, Top = 15, Width = 200 };
-                TextBox Password = new TextBox { Name = "Password", Left = 140, Top = 45, Width = 200, PasswordChar = '*' };
-                Button Sign_In = new Button { Name = "Sign_In", Text = "Sign In", Left = 140, Top = 80 };
-                Sign_In.Click += (s, e) =>
+                Field_Screen Screen = new Field_Screen(new[] { "User_ID", "Password" }, s =>
                 {
                     string OnlineID = null;
-                    if (!Submit_Screen.Call_Server(() => OnlineID = uCustoms_Client.Sign_In(User_ID.Text.Trim(), Password.Text)))
+                    if (!Submit_Screen.Call_Server(() => OnlineID = uCustoms_Client.Sign_In(s["User_ID"], s["Password"])))
                         return;
                     if (OnlineID == null)
                     {
-                        MessageBox.Show("uCustoms refused the sign-in: wrong user ID or password.", Screen.Text);
+                        MessageBox.Show("uCustoms refused the sign-in: wrong user ID or password.", s.Text);
                         return;
                     }
                     string Table = RA_LicensInfo.Company_Profile;
                     if (SQL_Data.Execute(_Profile.DB_Name, "UPDATE " + Table + " SET OnlineID = @p0", OnlineID) == 0)
                         SQL_Data.Execute(_Profile.DB_Name, "INSERT INTO " + Table + " (OnlineID) VALUES (@p0)", OnlineID);
                     GlobalParameter.OnlineID = OnlineID;
-                    MessageBox.Show("uCustoms account verified, OnlineID " + OnlineID + " stored.", Screen.Text);
-                    Screen.Close();
-                };
-                Screen.Controls.AddRange(new System.Windows.Forms.Control[]
-                {
-                    new Label { Text = "uCustoms User ID", Left = 15, Top = 18, Width = 120 }, User_ID,
-                    new Label { Text = "Password", Left = 15, Top = 48, Width = 120 }, Password, Sign_In
+                    MessageBox.Show("uCustoms account verified, OnlineID " + OnlineID + " stored.", s.Text);
+                    s.Close();
                 });
-                Screen.AcceptButton = Sign_In;
+                Screen.Save_Button.Text = "Sign In";
                 Win_Form.Show_Child(MainForm, Screen, "User SignIn");
             }
         }

@@ -183,13 +183,13 @@ namespace eManifest_System.Tests
                 var Screen = UI.Click(Main, "UserSignIn_MenuItem");
                 UI.Find<TextBox>(Screen, "User_ID").Text = "blueline";
                 UI.Find<TextBox>(Screen, "Password").Text = "wrong";
-                UI.Find<Button>(Screen, "Sign_In").PerformClick();
+                UI.Find<Button>(Screen, "Save_Button").PerformClick();
                 UI.Pump();
                 Assert.Contains("refused", UI.Messages.Last());
                 Assert.Equal("BLUE01", Value("SELECT OnlineID FROM SA_Profile"));
 
                 UI.Find<TextBox>(Screen, "Password").Text = "Blue#2024";
-                UI.Find<Button>(Screen, "Sign_In").PerformClick();
+                UI.Find<Button>(Screen, "Save_Button").PerformClick();
                 UI.Pump();
                 Assert.Equal("OL-BLUE01", Value("SELECT OnlineID FROM SA_Profile"));
                 Assert.Equal("OL-BLUE01", GlobalParameter.OnlineID);
