@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
+using DevExpress.XtraEditors;
 
 using SolvoRio.RA_Resources;
 
