@@ -100,7 +100,7 @@ namespace SolvoRio.RA_Menu
             /// <summary>
             /// Asks for the uCustoms user ID and password; when the server verifies them, the
             /// OnlineID it gives is stored in the company row of RA_LicensInfo.Company_Profile
-            /// (whatever table _Profile.SQL_Table names at the moment).
+            /// (not _Profile.SQL_Table, which the load leaves on the licence table).
             /// </summary>
             public static void uCustoms_Verify_Account(Form MainForm, DBLayer_Value _Profile)
             {

@@ -26,8 +26,10 @@ namespace SolvoRio.RA_Menu
                 Company_Profile.EntityName Info = Get_ControlTable.Company_Info(ref _Profile);
                 Field_Screen Screen = new Field_Screen(new[] { "Name", "ROC_No", "OnlineID", "Address" }, s =>
                 {
+                    // an OnlineID left as shown keeps the one stored meanwhile (User SignIn stores it)
+                    string OnlineID = s["OnlineID"] != Info.OnlineID ? s["OnlineID"] : Convert.ToString(SQL_Data.Scalar(DB, "SELECT OnlineID FROM " + Table + " LIMIT 1"));
                     SQL_Data.Execute(DB, "DELETE FROM " + Table + "; INSERT INTO " + Table + " (Name, ROC_No, OnlineID, Address) VALUES (@p0, @p1, @p2, @p3)",
-                        s["Name"], s["ROC_No"], s["OnlineID"], s["Address"]);
+                        s["Name"], s["ROC_No"], OnlineID, s["Address"]);
                     MessageBox.Show("Company info saved.", "Company Info");
                 });
                 Screen["Name"] = Info.Name;

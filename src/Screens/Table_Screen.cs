@@ -72,8 +72,9 @@ namespace SolvoRio.RA_Resources
 
             string Insert = "INSERT INTO " + Table + " (" + string.Join(", ", Columns) + ") VALUES ("
                 + string.Join(", ", Columns.Select((c, i) => "@p" + i)) + ")";
-            string Update = "UPDATE " + Table + " SET " + string.Join(", ", Columns.Select((c, i) => c + " = @p" + i))
-                + " WHERE " + Columns[0] + " = @p" + Columns.Length;
+            // only the columns changed on the screen, so what other screens stored meanwhile (a status, a message id) stays
+            Func<int[], string> Update = Diff => "UPDATE " + Table + " SET " + string.Join(", ", Diff.Select((d, i) => Columns[d] + " = @p" + i))
+                + " WHERE " + Columns[0] + " = @p" + Diff.Length;
             List<object[]> Deleted = Stored.Except(Rows.Select(r => r.Tag as object[])).ToList();
             List<DataGridViewRow> Changed = Rows.Where(r => r.Tag == null
                 || !((object[])r.Tag).Select(Convert.ToString).SequenceEqual(Values_Of(r).Select(Convert.ToString))).ToList();
@@ -88,7 +89,11 @@ namespace SolvoRio.RA_Resources
                     if (r.Tag == null)
                         Execute(cn, tr, Insert, Values_Of(r));
                     else
-                        Execute(cn, tr, Update, Values_Of(r).Concat(new[] { ((object[])r.Tag)[0] }).ToArray());
+                    {
+                        object[] Old = (object[])r.Tag, New = Values_Of(r);
+                        int[] Diff = Enumerable.Range(0, Columns.Length).Where(i => Convert.ToString(Old[i]) != Convert.ToString(New[i])).ToArray();
+                        Execute(cn, tr, Update(Diff), Diff.Select(i => New[i]).Concat(new[] { Old[0] }).ToArray());
+                    }
                 }
                 tr.Commit();
             }

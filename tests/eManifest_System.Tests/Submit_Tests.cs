@@ -139,15 +139,20 @@ namespace eManifest_System.Tests
                 SQL_Data.Execute(DB, "INSERT INTO UC_SOrder (SO_No, Journey_No, Shipper, Consignee, Port_Discharge, Cargo_Desc) VALUES ('SO1', 'J26-0101', 'Tan', 'Lim', 'SGSIN', 'Tiles')");
                 SQL_Data.Execute(DB, "INSERT INTO UC_Vessel (Vessel_ID, Vessel_Name, Call_Sign) VALUES ('V1', 'SEA MIST', '9MSM1')");
                 var Main = UI.Open_Main();
+                var Profile = UI.Click(Main, "uVslProfile_Menu");
                 Submit(UI.Click(Main, "SubmitCancelMFT_Menu"), "C1");
                 Submit(UI.Click(Main, "SubmitExportDoc_Menu"), "SO1");
                 Submit(UI.Click(Main, "Submit_VslProfile"), "V1");
+                // the vessel profile opened before the submit saves a new name and keeps the message id
+                UI.Find<DataGridView>(Profile, "Grid").Rows[0].Cells["Vessel_Name"].Value = "SEA MIST II";
+                UI.Find<Button>(Profile, "Save").PerformClick();
                 UI.Click(Main, "uResponse_Menu");
 
                 Assert.Equal("ACCEPTED", Field("UC_MFTCancel", "Status", "Cancel_No", "C1"));
                 Assert.Equal("ACCEPTED", Field("UC_SOrder", "Status", "SO_No", "SO1"));
                 Assert.StartsWith("REG", Field("UC_SOrder", "Reg_No", "SO_No", "SO1"));
                 Assert.Equal("ACCEPTED", Field("UC_Vessel", "Status", "Vessel_ID", "V1"));
+                Assert.Equal("SEA MIST II", Field("UC_Vessel", "Vessel_Name", "Vessel_ID", "V1"));
             });
         }
 
@@ -180,6 +185,7 @@ namespace eManifest_System.Tests
             {
                 UI.Company_And_License();
                 var Main = UI.Open_Main();
+                var Company = UI.Click(Main, "CompanyInfo_MenuItem");
                 var Screen = UI.Click(Main, "UserSignIn_MenuItem");
                 UI.Find<TextBox>(Screen, "User_ID").Text = "blueline";
                 UI.Find<TextBox>(Screen, "Password").Text = "wrong";
@@ -193,6 +199,11 @@ namespace eManifest_System.Tests
                 UI.Pump();
                 Assert.Equal("OL-BLUE01", Value("SELECT OnlineID FROM SA_Profile"));
                 Assert.Equal("OL-BLUE01", GlobalParameter.OnlineID);
+
+                // the company screen opened before the sign-in saves a new address and keeps the verified OnlineID
+                UI.Find<TextBox>(Company, "Address").Text = "Quay Road";
+                UI.Find<Button>(Company, "Save_Button").PerformClick();
+                Assert.Equal("OL-BLUE01|Quay Road", Value("SELECT OnlineID || '|' || Address FROM SA_Profile"));
             });
         }
     }
