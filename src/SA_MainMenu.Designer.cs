@@ -40,7 +40,7 @@ namespace SolvoRio.eManifest_System
             this.Country_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.Currency_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.PackageUnit_MenuItem = new DevExpress.XtraBars.BarButtonItem();
-            this.MOU_MenuItem = new DevExpress.XtraBars.BarButtonItem();
+            this.UOM_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.UNDG_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.EntryPoint_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.CTKindType_MenuItem = new DevExpress.XtraBars.BarButtonItem();
@@ -52,7 +52,7 @@ namespace SolvoRio.eManifest_System
             this.VslID_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.LiveUpdate_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.CodeListUpdate_MenuItem = new DevExpress.XtraBars.BarButtonItem();
-            this.ApplClode_MenuItem = new DevExpress.XtraBars.BarButtonItem();
+            this.ApplExit_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.barCheckItem1 = new DevExpress.XtraBars.BarCheckItem();
             this.VslProfile_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
@@ -102,7 +102,7 @@ namespace SolvoRio.eManifest_System
             this.StakeHolderType_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.SubmitExportDoc_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.NOCNew_Menu = new DevExpress.XtraBars.BarButtonItem();
-            this.FOTCreatre_Menu = new DevExpress.XtraBars.BarButtonItem();
+            this.FOTCreation_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem6 = new DevExpress.XtraBars.BarSubItem();
             this.SOCCreation_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.ExportMFTNew_Menu = new DevExpress.XtraBars.BarButtonItem();
@@ -160,7 +160,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem16 = new DevExpress.XtraBars.BarSubItem();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.Submit_VslProfile = new DevExpress.XtraBars.BarButtonItem();
-            this.SMK_VslINfo = new DevExpress.XtraBars.BarButtonItem();
+            this.SMK_VslInfo = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem13 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem16 = new DevExpress.XtraBars.BarButtonItem();
             this.PortOprID_Menu = new DevExpress.XtraBars.BarButtonItem();
@@ -266,7 +266,7 @@ namespace SolvoRio.eManifest_System
             this.Country_MenuItem,
             this.Currency_MenuItem,
             this.PackageUnit_MenuItem,
-            this.MOU_MenuItem,
+            this.UOM_MenuItem,
             this.UNDG_MenuItem,
             this.EntryPoint_MenuItem,
             this.CTKindType_MenuItem,
@@ -283,7 +283,7 @@ namespace SolvoRio.eManifest_System
             this.CreateTable_MenuItem,
             this.LiveUpdate_MenuItem,
             this.CodeListUpdate_MenuItem,
-            this.ApplClode_MenuItem,
+            this.ApplExit_MenuItem,
             this.barCheckItem1,
             this.VslProfile_Menu,
             this.barButtonItem4,
@@ -334,7 +334,7 @@ namespace SolvoRio.eManifest_System
             this.StakeHolderType_Menu,
             this.SubmitExportDoc_Menu,
             this.NOCNew_Menu,
-            this.FOTCreatre_Menu,
+            this.FOTCreation_Menu,
             this.barSubItem6,
             this.SOCCreation_Menu,
             this.ExportMFTNew_Menu,
@@ -395,7 +395,7 @@ namespace SolvoRio.eManifest_System
             this.Submit_VslProfile,
             this.barSubItem17,
             this.EMSPath_Link,
-            this.SMK_VslINfo,
+            this.SMK_VslInfo,
             this.barButtonItem13,
             this.barButtonItem16,
             this.CustomsStation_Menu,
@@ -649,7 +649,7 @@ namespace SolvoRio.eManifest_System
             new DevExpress.XtraBars.LinkPersistInfo(this.Country_MenuItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.Currency_MenuItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.PackageUnit_MenuItem, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.MOU_MenuItem)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.UOM_MenuItem)});
             this.barSubItem1.Name = "barSubItem1";
             // 
             // Country_MenuItem
@@ -673,12 +673,12 @@ namespace SolvoRio.eManifest_System
             this.PackageUnit_MenuItem.Name = "PackageUnit_MenuItem";
             this.PackageUnit_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PackageUnit_MenuItem_ItemClick);
             // 
-            // MOU_MenuItem
+            // UOM_MenuItem
             // 
-            this.MOU_MenuItem.Caption = "Measurement Unit";
-            this.MOU_MenuItem.Id = 18;
-            this.MOU_MenuItem.Name = "MOU_MenuItem";
-            this.MOU_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MOU_MenuItem_ItemClick);
+            this.UOM_MenuItem.Caption = "Measurement Unit";
+            this.UOM_MenuItem.Id = 18;
+            this.UOM_MenuItem.Name = "UOM_MenuItem";
+            this.UOM_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UOM_MenuItem_ItemClick);
             // 
             // UNDG_MenuItem
             // 
@@ -771,14 +771,14 @@ namespace SolvoRio.eManifest_System
             this.CodeListUpdate_MenuItem.Name = "CodeListUpdate_MenuItem";
             this.CodeListUpdate_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CodeListUpdate_MenuItem_ItemClick);
             // 
-            // ApplClode_MenuItem
+            // ApplExit_MenuItem
             // 
-            this.ApplClode_MenuItem.Caption = "Close Appl.";
-            this.ApplClode_MenuItem.Id = 35;
-            this.ApplClode_MenuItem.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("ApplClode_MenuItem.ImageOptions.Image")));
-            this.ApplClode_MenuItem.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("ApplClode_MenuItem.ImageOptions.LargeImage")));
-            this.ApplClode_MenuItem.Name = "ApplClode_MenuItem";
-            this.ApplClode_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplClode_MenuItem_ItemClick);
+            this.ApplExit_MenuItem.Caption = "Close Appl.";
+            this.ApplExit_MenuItem.Id = 35;
+            this.ApplExit_MenuItem.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("ApplExit_MenuItem.ImageOptions.Image")));
+            this.ApplExit_MenuItem.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("ApplExit_MenuItem.ImageOptions.LargeImage")));
+            this.ApplExit_MenuItem.Name = "ApplExit_MenuItem";
+            this.ApplExit_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplExit_MenuItem_ItemClick);
             // 
             // barCheckItem1
             // 
@@ -1187,14 +1187,14 @@ namespace SolvoRio.eManifest_System
             this.NOCNew_Menu.Name = "NOCNew_Menu";
             this.NOCNew_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.NOCNew_Menu_ItemClick);
             // 
-            // FOTCreatre_Menu
+            // FOTCreation_Menu
             // 
-            this.FOTCreatre_Menu.Caption = "FOT Create";
-            this.FOTCreatre_Menu.Id = 86;
-            this.FOTCreatre_Menu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("FOTCreatre_Menu.ImageOptions.Image")));
-            this.FOTCreatre_Menu.ImageOptions.LargeImage = global::eManifest_System.Properties.Resources.RA_hlight;
-            this.FOTCreatre_Menu.Name = "FOTCreatre_Menu";
-            this.FOTCreatre_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FOTCreation_Menu_ItemClick);
+            this.FOTCreation_Menu.Caption = "FOT Create";
+            this.FOTCreation_Menu.Id = 86;
+            this.FOTCreation_Menu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("FOTCreation_Menu.ImageOptions.Image")));
+            this.FOTCreation_Menu.ImageOptions.LargeImage = global::eManifest_System.Properties.Resources.RA_hlight;
+            this.FOTCreation_Menu.Name = "FOTCreation_Menu";
+            this.FOTCreation_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FOTCreation_Menu_ItemClick);
             // 
             // barSubItem6
             // 
@@ -1203,7 +1203,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem6.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barSubItem6.ImageOptions.Image")));
             this.barSubItem6.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barSubItem6.ImageOptions.LargeImage")));
             this.barSubItem6.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.FOTCreatre_Menu),
+            new DevExpress.XtraBars.LinkPersistInfo(this.FOTCreation_Menu),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.SOCCreation_Menu, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
             this.barSubItem6.Name = "barSubItem6";
             // 
@@ -1690,14 +1690,14 @@ namespace SolvoRio.eManifest_System
             this.Submit_VslProfile.Name = "Submit_VslProfile";
             this.Submit_VslProfile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Submit_VslProfile_ItemClick);
             // 
-            // SMK_VslINfo
+            // SMK_VslInfo
             // 
-            this.SMK_VslINfo.Caption = "Vessel Info";
-            this.SMK_VslINfo.Id = 54;
-            this.SMK_VslINfo.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("SMK_VslINfo.ImageOptions.Image")));
-            this.SMK_VslINfo.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("SMK_VslINfo.ImageOptions.LargeImage")));
-            this.SMK_VslINfo.Name = "SMK_VslINfo";
-            this.SMK_VslINfo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SMK_VslINfo_ItemClick);
+            this.SMK_VslInfo.Caption = "Vessel Info";
+            this.SMK_VslInfo.Id = 54;
+            this.SMK_VslInfo.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("SMK_VslInfo.ImageOptions.Image")));
+            this.SMK_VslInfo.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("SMK_VslInfo.ImageOptions.LargeImage")));
+            this.SMK_VslInfo.Name = "SMK_VslInfo";
+            this.SMK_VslInfo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SMK_VslInfo_ItemClick);
             // 
             // barButtonItem13
             // 
@@ -1882,7 +1882,7 @@ namespace SolvoRio.eManifest_System
             // 
             // ribbonPageGroup14
             // 
-            this.ribbonPageGroup14.ItemLinks.Add(this.ApplClode_MenuItem);
+            this.ribbonPageGroup14.ItemLinks.Add(this.ApplExit_MenuItem);
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             // 
             // uCustomsResp_Menu
@@ -2217,7 +2217,7 @@ namespace SolvoRio.eManifest_System
             // 
             // ribbonPageGroup21
             // 
-            this.ribbonPageGroup21.ItemLinks.Add(this.SMK_VslINfo);
+            this.ribbonPageGroup21.ItemLinks.Add(this.SMK_VslInfo);
             this.ribbonPageGroup21.ItemLinks.Add(this.barButtonItem13);
             this.ribbonPageGroup21.ItemLinks.Add(this.barButtonItem16);
             this.ribbonPageGroup21.Name = "ribbonPageGroup21";
@@ -2304,7 +2304,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.BarButtonItem Country_MenuItem;
         private DevExpress.XtraBars.BarButtonItem Currency_MenuItem;
         private DevExpress.XtraBars.BarButtonItem PackageUnit_MenuItem;
-        private DevExpress.XtraBars.BarButtonItem MOU_MenuItem;
+        private DevExpress.XtraBars.BarButtonItem UOM_MenuItem;
         private DevExpress.XtraBars.BarButtonItem UNDG_MenuItem;
         private DevExpress.XtraBars.BarButtonItem EntryPoint_MenuItem;
         private DevExpress.XtraBars.BarButtonItem CTKindType_MenuItem;
@@ -2330,7 +2330,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage4;
         private DevExpress.XtraBars.BarButtonItem LiveUpdate_MenuItem;
         private DevExpress.XtraBars.BarButtonItem CodeListUpdate_MenuItem;
-        private DevExpress.XtraBars.BarButtonItem ApplClode_MenuItem;
+        private DevExpress.XtraBars.BarButtonItem ApplExit_MenuItem;
         private DevExpress.XtraBars.BarCheckItem barCheckItem1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup24;
         private DevExpress.XtraBars.BarButtonItem VslProfile_Menu;
@@ -2397,7 +2397,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup28;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup29;
         private DevExpress.XtraBars.BarButtonItem NOCNew_Menu;
-        private DevExpress.XtraBars.BarButtonItem FOTCreatre_Menu;
+        private DevExpress.XtraBars.BarButtonItem FOTCreation_Menu;
         private DevExpress.XtraBars.BarSubItem barSubItem6;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup30;
         private DevExpress.XtraBars.BarButtonItem SOCCreation_Menu;
@@ -2469,7 +2469,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup31;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup34;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup40;
-        private DevExpress.XtraBars.BarButtonItem SMK_VslINfo;
+        private DevExpress.XtraBars.BarButtonItem SMK_VslInfo;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage5;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup_SCNSubmit;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup_SLA;

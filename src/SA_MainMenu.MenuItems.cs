@@ -502,7 +502,7 @@ namespace SolvoRio.eManifest_System
             SMK_EMS.Vessel_Class.Vessel_JV(this);
         }
 
-        private void SMK_VslINfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void SMK_VslInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             SMK_EMS.Vessel_Class.Vsl_ID(this);
         }
@@ -514,7 +514,7 @@ namespace SolvoRio.eManifest_System
 
         private void NOCNew_Menu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            uCustomsMFT.NOC_Appy.New_NOC(this);
+            uCustomsMFT.NOC_Apply.New_NOC(this);
         }
 
         private void CustomsStation_Menu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -552,7 +552,7 @@ namespace SolvoRio.eManifest_System
         }
 
         /// <summary>
-        /// NOCNew_Menu uses NOC_Appy, while this handler and the NOC edit and delete handlers below
+        /// NOCNew_Menu uses NOC_Apply, while this handler and the NOC edit and delete handlers below
         /// use NOC_uCustoms. Only the latter three share one class.
         /// </summary>
         private void NOCCreate_Menu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

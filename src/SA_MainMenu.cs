@@ -274,7 +274,7 @@ namespace SolvoRio.eManifest_System
 
         #region Control_MenuItem
 
-        private void ApplClode_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
+        private void ApplExit_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The form closes only when the user confirms in the close dialog.
             if (RA_Resources.Win_Form.Close_Screen("uCustoms System"))
@@ -399,7 +399,7 @@ namespace SolvoRio.eManifest_System
 
         }
 
-        private void MOU_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
+        private void UOM_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
 
             RA_Menu.ISO_Code.UOM_Unit(this);

@@ -217,7 +217,7 @@ namespace SolvoRio.RA_Menu
             }
         }
 
-        public static partial class NOC_Appy
+        public static partial class NOC_Apply
         {
             public static void New_NOC(Form MainForm)
             {

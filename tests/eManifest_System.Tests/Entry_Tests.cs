@@ -168,7 +168,7 @@ namespace eManifest_System.Tests
             UI.Test(() =>
             {
                 uCustoms_Client.URL = "http://127.0.0.1:9/";
-                Form s = UI.Click(Open_Main(), "FOTCreatre_Menu");
+                Form s = UI.Click(Open_Main(), "FOTCreation_Menu");
                 Assert.Empty(s.Controls.Find("ID", true));
                 Set(s, "Journey_No", "J1");
                 Assert.True(UI.Find<TextBox>(s, "FOTSOC_Type").ReadOnly);

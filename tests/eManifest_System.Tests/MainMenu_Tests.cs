@@ -101,7 +101,7 @@ namespace eManifest_System.Tests
                 Assert.False(Main.IsDisposed);
 
                 UI.Answer(DialogResult.Yes);
-                UI.Click(Main, "ApplClode_MenuItem");
+                UI.Click(Main, "ApplExit_MenuItem");
                 Assert.True(Main.IsDisposed);
             });
         }
