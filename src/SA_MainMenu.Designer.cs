@@ -55,7 +55,7 @@ namespace SolvoRio.eManifest_System
             this.ApplExit_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.barCheckItem1 = new DevExpress.XtraBars.BarCheckItem();
             this.VslProfile_Menu = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.VesselDownload_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.LiveFA_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.LiveDepot_MenuItem = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
@@ -167,7 +167,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem18 = new DevExpress.XtraBars.BarSubItem();
             this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem19 = new DevExpress.XtraBars.BarSubItem();
-            this.barButtonItem18 = new DevExpress.XtraBars.BarButtonItem();
+            this.NOCApplyEdit_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem20 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem21 = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem20 = new DevExpress.XtraBars.BarSubItem();
@@ -286,7 +286,7 @@ namespace SolvoRio.eManifest_System
             this.ApplExit_MenuItem,
             this.barCheckItem1,
             this.VslProfile_Menu,
-            this.barButtonItem4,
+            this.VesselDownload_Menu,
             this.LiveFA_MenuItem,
             this.LiveDepot_MenuItem,
             this.barButtonItem9,
@@ -403,7 +403,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem18,
             this.barButtonItem10,
             this.barSubItem19,
-            this.barButtonItem18,
+            this.NOCApplyEdit_Menu,
             this.barButtonItem20,
             this.barButtonItem21,
             this.barSubItem20,
@@ -708,7 +708,7 @@ namespace SolvoRio.eManifest_System
             this.PortStation_MenuItem.Id = 22;
             this.PortStation_MenuItem.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("PortStation_MenuItem.ImageOptions.Image")));
             this.PortStation_MenuItem.Name = "PortStation_MenuItem";
-            this.PortStation_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PortOpr_MenuItem_ItemClick);
+            this.PortStation_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PortStation_MenuItem_ItemClick);
             // 
             // OBLNew_MenuItem
             // 
@@ -794,14 +794,14 @@ namespace SolvoRio.eManifest_System
             this.VslProfile_Menu.Name = "VslProfile_Menu";
             this.VslProfile_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.VslProfile_Menu_ItemClick);
             // 
-            // barButtonItem4
+            // VesselDownload_Menu
             // 
-            this.barButtonItem4.Caption = "Download Vessel";
-            this.barButtonItem4.Id = 38;
-            this.barButtonItem4.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barButtonItem4.ImageOptions.Image")));
-            this.barButtonItem4.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barButtonItem4.ImageOptions.LargeImage")));
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
+            this.VesselDownload_Menu.Caption = "Download Vessel";
+            this.VesselDownload_Menu.Id = 38;
+            this.VesselDownload_Menu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("VesselDownload_Menu.ImageOptions.Image")));
+            this.VesselDownload_Menu.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("VesselDownload_Menu.ImageOptions.LargeImage")));
+            this.VesselDownload_Menu.Name = "VesselDownload_Menu";
+            this.VesselDownload_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.VesselDownload_Menu_ItemClick);
             // 
             // LiveFA_MenuItem
             // 
@@ -1747,16 +1747,16 @@ namespace SolvoRio.eManifest_System
             this.barSubItem19.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("barSubItem19.ImageOptions.SvgImage")));
             this.barSubItem19.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.NOCNew_Menu),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem18),
+            new DevExpress.XtraBars.LinkPersistInfo(this.NOCApplyEdit_Menu),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem20)});
             this.barSubItem19.Name = "barSubItem19";
             // 
-            // barButtonItem18
+            // NOCApplyEdit_Menu
             // 
-            this.barButtonItem18.Caption = "NOC Apply - Edit";
-            this.barButtonItem18.Id = 62;
-            this.barButtonItem18.Name = "barButtonItem18";
-            this.barButtonItem18.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick);
+            this.NOCApplyEdit_Menu.Caption = "NOC Apply - Edit";
+            this.NOCApplyEdit_Menu.Id = 62;
+            this.NOCApplyEdit_Menu.Name = "NOCApplyEdit_Menu";
+            this.NOCApplyEdit_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.NOCApplyEdit_Menu_ItemClick);
             // 
             // barButtonItem20
             // 
@@ -1870,7 +1870,7 @@ namespace SolvoRio.eManifest_System
             // 
             // ribbonPageGroup24
             // 
-            this.ribbonPageGroup24.ItemLinks.Add(this.barButtonItem4);
+            this.ribbonPageGroup24.ItemLinks.Add(this.VesselDownload_Menu);
             this.ribbonPageGroup24.ItemLinks.Add(this.uVslProfile_Menu, true);
             this.ribbonPageGroup24.Name = "ribbonPageGroup24";
             this.ribbonPageGroup24.Text = "uCustoms Vessel";
@@ -2334,7 +2334,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.BarCheckItem barCheckItem1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup24;
         private DevExpress.XtraBars.BarButtonItem VslProfile_Menu;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+        private DevExpress.XtraBars.BarButtonItem VesselDownload_Menu;
         private DevExpress.XtraBars.BarButtonItem EMSPath_Link;
         private DevExpress.XtraBars.BarSubItem barSubItem17;
         private DevExpress.XtraBars.BarButtonItem LiveFA_MenuItem;
@@ -2485,7 +2485,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.BarButtonItem barButtonItem10;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup43;
         private DevExpress.XtraBars.BarSubItem barSubItem19;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem18;
+        private DevExpress.XtraBars.BarButtonItem NOCApplyEdit_Menu;
         private DevExpress.XtraBars.BarButtonItem barButtonItem20;
         private DevExpress.XtraBars.BarButtonItem barButtonItem21;
         private DevExpress.XtraBars.BarSubItem barSubItem20;

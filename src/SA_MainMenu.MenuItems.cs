@@ -127,7 +127,7 @@ namespace SolvoRio.eManifest_System
             uCustoms_Code.Table_Form.Purpose_Call(this);
         }
 
-        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void VesselDownload_Menu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             LiveService.uCustoms_eDownload.Vessel_Profile(this);
         }
@@ -542,12 +542,12 @@ namespace SolvoRio.eManifest_System
             Port_Group.Port_Opr.Port_Terminal(this);
         }
 
-        private void PortOpr_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void PortStation_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Port_Group.Port_Opr.Port_Station(this);
         }
 
-        private void barButtonItem18_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void NOCApplyEdit_Menu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
         }
 

@@ -34,7 +34,7 @@ namespace eManifest_System.Tests
             UI.Test(() =>
             {
                 var Main = UI.Open_Main();
-                UI.Click(Main, "barButtonItem4");
+                UI.Click(Main, "VesselDownload_Menu");
 
                 Assert.Equal(new[] { "V9001", "V9002", "V9003" }, SQL_Data.Query(DB, "SELECT Vessel_ID FROM UC_Vessel ORDER BY 1").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
                 Assert.StartsWith("3 row(s) downloaded", UI.Messages.Last());
@@ -83,7 +83,7 @@ namespace eManifest_System.Tests
                 UI.Company_And_License();
                 Dispose();
                 var Main = UI.Open_Main();
-                UI.Click(Main, "barButtonItem4");
+                UI.Click(Main, "VesselDownload_Menu");
                 UI.Click(Main, "CodeListUpdate_MenuItem");
 
                 Assert.All(UI.Messages, m => Assert.Contains("can't be reached", m));
