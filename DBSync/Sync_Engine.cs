@@ -8,7 +8,7 @@ namespace SolvoRio.CE_EMS.DBSync
     /// </summary>
     public static class Sync_Engine
     {
-        const string Code_Columns = "Code TEXT PRIMARY KEY, Description TEXT";
+        public const string Code_Columns = "Code TEXT PRIMARY KEY, Description TEXT";
         const string Partner_Columns = "Code TEXT PRIMARY KEY, Name TEXT, Address TEXT";
         const string Vessel_Columns = "Vessel_ID TEXT PRIMARY KEY, Vessel_Name TEXT, Call_Sign TEXT, IMO_No TEXT, Vessel_Type TEXT";
 

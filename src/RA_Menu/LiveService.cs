@@ -59,7 +59,7 @@ namespace SolvoRio.RA_Menu
                     for (int i = 0; i < Sync_Engine.Tables.GetLength(0); i++)
                     {
                         string Table = Sync_Engine.Tables[i, 0];
-                        if (Table.StartsWith("UC_") && Sync_Engine.Tables[i, 1] == "Code TEXT PRIMARY KEY, Description TEXT")
+                        if (Table.StartsWith("UC_") && Sync_Engine.Tables[i, 1] == Sync_Engine.Code_Columns)
                         {
                             Count += Merge(uCustoms_Client.Get_List(Table), Table);
                             Tables++;
