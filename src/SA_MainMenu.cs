@@ -302,7 +302,7 @@ namespace SolvoRio.eManifest_System
 
         private void LiveSCNDownload_MenuItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            RA_Menu.LiveService.uCustoms_eDownload.SCN_Journey(this); ;
+            RA_Menu.LiveService.uCustoms_eDownload.SCN_Journey(this);
         }
 
         private void LiveSCNSchd_MenuItem_ItemClick(object sender, ItemClickEventArgs e)

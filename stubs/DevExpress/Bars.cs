@@ -178,7 +178,7 @@ namespace DevExpress.XtraBars
 
         internal virtual ToolStripItem NewView(bool inMenu)
         {
-            ToolStripItem view = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+            ToolStripItem view = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             view.Click += (sender, e) => PerformClick();
             return view;
         }
@@ -207,7 +207,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem NewView(bool inMenu)
         {
-            ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             LinksPersistInfo.AddViews(view.DropDownItems, true);
             return view;
         }
@@ -232,7 +232,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem NewView(bool inMenu)
         {
-            ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             foreach (string name in SkinNames)
                 view.DropDownItems.Add(name, null, (sender, e) => PerformGalleryItemClick(name));
             return view;
