@@ -68,7 +68,7 @@ namespace SolvoRio.eManifest_System
             this.FOTSOCCreationStatus_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.CancelSCN_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem4 = new DevExpress.XtraBars.BarSubItem();
-            this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
+            this.ETA_Change = new DevExpress.XtraBars.BarButtonItem();
             this.ChangeETD_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.JourneyView_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.JourneyStatus_Menu = new DevExpress.XtraBars.BarButtonItem();
@@ -79,7 +79,7 @@ namespace SolvoRio.eManifest_System
             this.AddSCA_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.TradeDocEdit_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.NilCargoMFT_Menu = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
+            this.JourneyAmend = new DevExpress.XtraBars.BarButtonItem();
             this.barHeaderItem1 = new DevExpress.XtraBars.BarHeaderItem();
             this.SubmitMFT_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.CTKind_Menu = new DevExpress.XtraBars.BarButtonItem();
@@ -158,7 +158,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem15 = new DevExpress.XtraBars.BarSubItem();
             this.LinerJV_Menu = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem16 = new DevExpress.XtraBars.BarSubItem();
-            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.IMOClass = new DevExpress.XtraBars.BarButtonItem();
             this.Submit_VslProfile = new DevExpress.XtraBars.BarButtonItem();
             this.SMK_VslInfo = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem13 = new DevExpress.XtraBars.BarButtonItem();
@@ -310,8 +310,8 @@ namespace SolvoRio.eManifest_System
             this.TradeDocEdit_Menu,
             this.NilCargoMFT_Menu,
             this.ChangeETD_Menu,
-            this.barButtonItem7,
-            this.barButtonItem12,
+            this.JourneyAmend,
+            this.ETA_Change,
             this.barHeaderItem1,
             this.SubmitMFT_Menu,
             this.CTKind_Menu,
@@ -390,7 +390,7 @@ namespace SolvoRio.eManifest_System
             this.HSCode_RecListing,
             this.barSubItem15,
             this.barSubItem16,
-            this.barButtonItem1,
+            this.IMOClass,
             this.LinerJV_Menu,
             this.Submit_VslProfile,
             this.barSubItem17,
@@ -898,18 +898,18 @@ namespace SolvoRio.eManifest_System
             this.barSubItem4.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barSubItem4.ImageOptions.Image")));
             this.barSubItem4.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barSubItem4.ImageOptions.LargeImage")));
             this.barSubItem4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12),
+            new DevExpress.XtraBars.LinkPersistInfo(this.ETA_Change),
             new DevExpress.XtraBars.LinkPersistInfo(this.ChangeETD_Menu)});
             this.barSubItem4.Name = "barSubItem4";
             this.barSubItem4.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
-            // barButtonItem12
+            // ETA_Change
             // 
-            this.barButtonItem12.Caption = "ETA Change";
-            this.barButtonItem12.Id = 63;
-            this.barButtonItem12.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barButtonItem12.ImageOptions.Image")));
-            this.barButtonItem12.Name = "barButtonItem12";
-            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ETA_Change_ItemClick);
+            this.ETA_Change.Caption = "ETA Change";
+            this.ETA_Change.Id = 63;
+            this.ETA_Change.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("ETA_Change.ImageOptions.Image")));
+            this.ETA_Change.Name = "ETA_Change";
+            this.ETA_Change.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ETA_Change_ItemClick);
             // 
             // ChangeETD_Menu
             // 
@@ -995,13 +995,13 @@ namespace SolvoRio.eManifest_System
             this.NilCargoMFT_Menu.Name = "NilCargoMFT_Menu";
             this.NilCargoMFT_Menu.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.NilCargoMFT_Menu_ItemClick);
             // 
-            // barButtonItem7
+            // JourneyAmend
             // 
-            this.barButtonItem7.Caption = "Journey Amendment";
-            this.barButtonItem7.Id = 62;
-            this.barButtonItem7.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barButtonItem7.ImageOptions.Image")));
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.JourneyAmend_ItemClick);
+            this.JourneyAmend.Caption = "Journey Amendment";
+            this.JourneyAmend.Id = 62;
+            this.JourneyAmend.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("JourneyAmend.ImageOptions.Image")));
+            this.JourneyAmend.Name = "JourneyAmend";
+            this.JourneyAmend.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.JourneyAmend_ItemClick);
             // 
             // barHeaderItem1
             // 
@@ -1671,15 +1671,15 @@ namespace SolvoRio.eManifest_System
             this.barSubItem16.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barSubItem16.ImageOptions.LargeImage")));
             this.barSubItem16.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.UNDG_MenuItem),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.IMOClass)});
             this.barSubItem16.Name = "barSubItem16";
             // 
-            // barButtonItem1
+            // IMOClass
             // 
-            this.barButtonItem1.Caption = "IMO Class";
-            this.barButtonItem1.Id = 49;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IMOClass_ItemClick);
+            this.IMOClass.Caption = "IMO Class";
+            this.IMOClass.Id = 49;
+            this.IMOClass.Name = "IMOClass";
+            this.IMOClass.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IMOClass_ItemClick);
             // 
             // Submit_VslProfile
             // 
@@ -1817,7 +1817,7 @@ namespace SolvoRio.eManifest_System
             this.barSubItem21.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barSubItem21.ImageOptions.LargeImage")));
             this.barSubItem21.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.ChangeSchdDate_Menu),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.JourneyAmend)});
             this.barSubItem21.Name = "barSubItem21";
             // 
             // ribbonPageCategory1
@@ -2364,9 +2364,9 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup25;
         private DevExpress.XtraBars.BarButtonItem NilCargoMFT_Menu;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup16;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+        private DevExpress.XtraBars.BarButtonItem JourneyAmend;
         private DevExpress.XtraBars.BarButtonItem ChangeETD_Menu;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem12;
+        private DevExpress.XtraBars.BarButtonItem ETA_Change;
         private DevExpress.XtraBars.BarHeaderItem barHeaderItem1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup20;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup21;
@@ -2455,7 +2455,7 @@ namespace SolvoRio.eManifest_System
         private DevExpress.XtraBars.BarButtonItem HSCode_RecListing;
         private DevExpress.XtraBars.BarSubItem barSubItem15;
         private DevExpress.XtraBars.BarSubItem barSubItem16;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem IMOClass;
         private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager xtraTabbedMdiManager1;
         private DevExpress.XtraBars.BarButtonItem LinerJV_Menu;
         private DevExpress.XtraBars.BarButtonItem Submit_VslProfile;

@@ -146,7 +146,7 @@ namespace eManifest_System.Tests
             UI.Test(() =>
             {
                 uCustoms_Client.URL = "http://127.0.0.1:9/";
-                Form s = UI.Click(Open_Main(), "barButtonItem12");
+                Form s = UI.Click(Open_Main(), "ETA_Change");
                 Assert.Empty(s.Controls.Find("ETD", true));
                 Load(s, "J1");
                 Set(s, "ETA", "2024-05-02");
@@ -198,7 +198,7 @@ namespace eManifest_System.Tests
                     { "SOrder_Menu", "SO_No", "Save" }, { "SOrderEdit_Menu", "SO_No", "Key" }, { "SOrderDelete_Menu", "SO_No", "Delete" }, { "CopySOrder_Menu", "SO_No", "Key" },
                     { "NOCCreate_Menu", "NOC_No", "Save" }, { "NOC_EDIT", "NOC_No", "Key" }, { "NOC_DELETE", "NOC_No", "Delete" }, { "NOCNew_Menu", "Apply_No", "Save" },
                     { "ChangeETD_Menu", "ETD", "Key" }, { "ChangeSchdDate_Menu", "Schd_Date", "Key" }, { "CancelSCN_Menu", "Cancel_Reason", "Key" },
-                    { "barButtonItem7", "Voyage_No", "Key" }, { "AddSCA_Menu", "Agent_Code", "Save" }, { "SOCCreation_Menu", "Remark", "Save" },
+                    { "JourneyAmend", "Voyage_No", "Key" }, { "AddSCA_Menu", "Agent_Code", "Save" }, { "SOCCreation_Menu", "Remark", "Save" },
                 };
                 for (int i = 0; i < Items.GetLength(0); i++)
                 {

@@ -164,7 +164,7 @@ namespace eManifest_System.Tests
                 UI.Company_And_License();
                 SQL_Data.Execute(DB, Journey, "J26-0101", "ACCEPTED");
                 var Main = UI.Open_Main();
-                var Screen = UI.Click(Main, "barButtonItem12");
+                var Screen = UI.Click(Main, "ETA_Change");
                 UI.Find<ComboBox>(Screen, "Key").Text = "J26-0101";
                 UI.Find<Button>(Screen, "Load").PerformClick();
                 UI.Find<TextBox>(Screen, "ETA").Text = "2026-12-24";
